@@ -11,11 +11,11 @@ public class TouchInput : MonoBehaviour {
 	public virtual void Update () {
 		if(Input.touchCount > 0)
 		{
-			Collider2D col = null;
+			Collider col = null;
 			for(int i = 0; i < Input.touchCount; i++) {
 				if(Input.GetTouch(i).phase == TouchPhase.Began)
 				{
-					col = Physics2D.OverlapPoint (Input.GetTouch(i).position);
+					col = Physics.Raycast (Camera.main.ScreenPointToRay (Input.GetTouch(i).position), out RaycastHit hit) ? hit.collider : null;
 					if(col == null){
 						continue;
 					}

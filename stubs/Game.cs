@@ -1,4 +1,4 @@
-// A stand-in for the Unity player: builds the scene, plays a frame a touch.
+// A stand-in for the Unity player: a frame a touch.
 using System.Linq;
 using UnityEngine;
 
@@ -7,9 +7,9 @@ Manager manager = (Manager)managerObject[0];
 manager.text = new();
 manager.spawn = new GameObject(null);
 manager.spawn.transform.position = new Vector3(0, 5, 0);
-manager.item = new GameObject("ITEM", typeof(Item), typeof(Collider2D));
+manager.item = new GameObject("ITEM", typeof(Item), typeof(Collider));
 manager.spawnRate = 1;
-Object.scene.AddRange([managerObject, manager.spawn, new GameObject("QUITBUTTON", typeof(Collider2D))]);
+Object.scene.AddRange([managerObject, new GameObject("QUITBUTTON", typeof(Collider))]);
 foreach(dynamic script in Scripts()) script.Start();
 Time.deltaTime = 0.5f;
 foreach(string arg in args) {

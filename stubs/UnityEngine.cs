@@ -8,7 +8,7 @@ public class Object {
 	public static List<GameObject> scene = new();
 	public static GameObject Instantiate (GameObject original, Vector3 position, Quaternion rotation) {
 		GameObject clone = new(original.tag, original.Select(component => component.GetType()).ToArray());
-		clone.transform = new() { position = position, rotation = rotation };
+		clone.transform.position = position;
 		scene.Add(clone);
 		return clone;
 	}
@@ -34,7 +34,6 @@ public class Component : Object {
 }
 public class MonoBehaviour : Component {}
 public class Collider : Component {}
-public class Collider2D : Component {}
 public class Rigidbody : Component {
 	public bool useGravity;
 	public void AddForce (Vector3 force, ForceMode mode) {}
@@ -53,8 +52,13 @@ public static class Input {
 	public static int touchCount => touches.Length;
 	public static Touch GetTouch (int index) => touches[index];
 }
-public static class Physics2D {
-	public static Collider2D OverlapPoint (Vector3 point) => Object.scene.SelectMany(gameObject => gameObject.OfType<Collider2D>()).FirstOrDefault(col => col.gameObject.transform.position == point);
+public class Camera {
+	public static Camera main = new();
+	public Vector3 ScreenPointToRay (Vector3 position) => position;
+}
+public record struct RaycastHit (Collider collider);
+public static class Physics {
+	public static bool Raycast (Vector3 origin, out RaycastHit hit) => (hit = new(Object.scene.SelectMany(gameObject => gameObject.OfType<Collider>()).FirstOrDefault(col => col.gameObject.transform.position == origin))).collider != null;
 }
 public static class Time {
 	public static float deltaTime;
