@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine, without physics.
+// A plain stand-in for the Unity engine.
 using System;
 using System.Collections.Generic;
 using System.Linq;
